@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar.Metro;
 using DevComponents.DotNetBar;
 using X.CommLib.Ctrl.Forms;
-using X.CommLib.LightYear.Ctrl.Controllers;
 using X.CommLib.LightYear.Bases;
-using X.CommLib.LightYear.Models;
 using X.CommLib.LightYear.Properties;
 
 namespace X.CommLib.LightYear.Ctrl
